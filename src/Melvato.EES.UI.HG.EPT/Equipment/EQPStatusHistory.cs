@@ -1,0 +1,180 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Windows.Forms;
+using Melvato.EES.HG.Dao;
+using Melvato.EES.Common;
+using Melvato.EES.Models.EESEntities;
+using Melvato.EES.Exceptions;
+
+namespace Melvato.EES.UI.HG.EPT
+{
+    public partial class EQPStatusHistory : ChildForm
+    {
+        CommonServiceDao commonService = new CommonServiceDao();
+        public EQPStatusHistory()
+        {
+            InitializeComponent();
+        }
+        public EQPStatusHistory(object[] passedObject)
+        {
+            InitializeComponent();
+            this.txtEQPName.Text = passedObject[0].ToString();
+            DisplayEQPConfiguration();
+        }
+        private void InitGridHeader()
+        {
+            GridHeaders headers = new GridHeaders();
+            headers.AddGridColumn("TIME_KEY", "TIME_KEY", true, true, 150);
+            headers.AddGridColumn("ALARM_ID", "ALARM_ID", true, true, 150);
+            headers.AddGridColumn("EQP_ID", "EQP_ID", false, true, 150);
+            headers.AddGridColumn("ALARM_LEVEL", "ALARM_LEVEL", false, false, 150);
+            headers.AddGridColumn("ALARM_TEXT", "ALARM_TEXT", false, false, 150);
+            headers.AddGridColumn("ALARM_STATE", "ALARM_STATE", false, false, 150);
+            headers.AddGridColumn("EVENT_TIME", "EVENT_TIME", false, false, 150);
+            this.gridAlarmHist.SetColumns(headers);
+        }
+        private void EQPStatusHistory_Load(object sender, EventArgs e)
+        {
+            this.InitGridHeader();
+        }
+
+        //Display EQP Status Configuration
+        private void DisplayEQPConfiguration()
+        {
+            try
+            {
+                ALARM_HIST alarmHistDataSet = new ALARM_HIST();
+                alarmHistDataSet.EQP_ID = this.txtEQPName.Text.Trim();
+                Collection<ALARM_HIST> returnData = new Collection<ALARM_HIST>();
+                returnData = commonService.GetAlarmHistList(alarmHistDataSet, "0001");
+               
+                if (returnData.Count() > 0)
+                {
+                    var alarmhistlocaltimezone = new Collection<ALARM_HIST>(returnData);
+                    for (int i = 0; i < returnData.Count; i++)
+                    {
+                        alarmhistlocaltimezone[i].TIME_KEY = returnData[i].TIME_KEY.Substring(8, 2) + ":" + returnData[i].TIME_KEY.Substring(10, 2) + ":" + returnData[i].TIME_KEY.Substring(12, 2);
+                            alarmhistlocaltimezone[i].ALARM_ID = returnData[i].ALARM_ID;
+                            alarmhistlocaltimezone[i].ALARM_LEVEL = returnData[i].ALARM_LEVEL;
+                            alarmhistlocaltimezone[i].ALARM_STATE = returnData[i].ALARM_STATE;
+                            alarmhistlocaltimezone[i].ALARM_TEXT = returnData[i].ALARM_TEXT;
+                            alarmhistlocaltimezone[i].EVENT_TIME = returnData[i].EVENT_TIME;
+                    }
+                    this.gridAlarmHist.DataSource = alarmhistlocaltimezone;
+                }
+                else
+                {
+                    this.gridAlarmHist.DataSource = new Collection<ALARM_HIST>();
+                }
+            }
+            catch (EmptyReplyException exp)
+            {
+                ExceptionMsgBox.This.ShowMessageBox(MessageType.Error, exp.MessageKey, exp.LabelKey, exp.MessageBody);
+            }
+            catch (Exception exp)
+            {
+                ExceptionMsgBox.This.ShowMessageBox(MessageType.Error, "COMM0001", this.Text, exp);
+            }
+        }
+        private void uButton1_Click(object sender, EventArgs e)
+        {
+            System.Threading.Thread thFoo = new System.Threading.Thread(new System.Threading.ThreadStart(delegate () {
+                Delegate th = new Delegate();
+                th.mainThread = new Delegate.testDelegate(this.refreshLabMessage);
+                th.testFunction();
+            }));
+            thFoo.Start();
+        }
+        private void refreshLabMessage()
+        {
+            if (this.gridAlarmHist.InvokeRequired)
+            {
+                Delegate th = new Delegate();
+                th.mainThread = new Delegate.testDelegate(this.refreshLabMessage);
+                this.Invoke(th.mainThread);
+            }
+            else
+            {
+                this.btnSearch.Enabled = false;
+                this.DisplayEQPConfiguration();
+                this.btnSearch.Enabled = true;
+            }
+        }
+
+        private void DisplayExportMessage()
+        {
+            List<List<Glwan.Utils.Exporter.Column>> generate = new List<List<Glwan.Utils.Exporter.Column>>();
+            List<Glwan.Utils.Exporter.Column> generateChild = new List<Glwan.Utils.Exporter.Column>();
+            Glwan.Utils.Exporter.Column generateLast = new Glwan.Utils.Exporter.Column();
+            generateLast.field = "TIME_KEY"; generateLast.title = "时间(唯一)"; generateChild.Add(generateLast);
+            generateLast = new Glwan.Utils.Exporter.Column();
+            generateLast.field = "ALARM_ID"; generateLast.title = "报警ID"; generateChild.Add(generateLast);
+            generateLast = new Glwan.Utils.Exporter.Column();
+            generateLast.field = "EQP_ID"; generateLast.title = "设备ID"; generateChild.Add(generateLast);
+            generateLast = new Glwan.Utils.Exporter.Column();
+            generateLast.field = "ALARM_LEVEL"; generateLast.title = "报警等级"; generateChild.Add(generateLast);
+            generateLast = new Glwan.Utils.Exporter.Column();
+            generateLast.field = "ALARM_TEXT"; generateLast.title = "报警内容"; generateChild.Add(generateLast);
+            generateLast = new Glwan.Utils.Exporter.Column();
+            generateLast.field = "ALARM_STATE"; generateLast.title = "报警状态"; generateChild.Add(generateLast);
+            generateLast = new Glwan.Utils.Exporter.Column();
+            generateLast.field = "EVENT_TIME"; generateLast.title = "事件时间"; generateChild.Add(generateLast);
+            generate.Add(generateChild);
+
+            //data body content
+            ALARM_HIST alarmHistDataSet = new ALARM_HIST();
+            alarmHistDataSet.EQP_ID = this.txtEQPName.Text.Trim();
+            Collection<ALARM_HIST> returnData = new Collection<ALARM_HIST>();
+            returnData = commonService.GetAlarmHistList(alarmHistDataSet, "0001");
+
+            if (returnData == null || returnData.Count == 0)
+            {
+                MessageBox.Show("Not Data");
+                return;
+            }
+            bool generateVersel = new Glwan.Utils.Exporter.Exporter().Title(generate).Data(returnData).Export("xlsx").Download();
+            if (generateVersel)
+            {
+                MessageBox.Show("Successd");
+            }
+            else
+            {
+                MessageBox.Show("Failed");
+            }
+        }
+
+        private void uButton_Export_Click(object sender, EventArgs e)
+        {
+            System.Windows.Forms.SaveFileDialog openFileDialog1 = new System.Windows.Forms.SaveFileDialog();
+            openFileDialog1.Filter = "所有文件(*.xls*)|*.xls";
+            if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            {
+                MessageBox.Show(Glwan.Utils.Exporter.Exporter.exporterPath = openFileDialog1.FileName + openFileDialog1.DefaultExt);
+                System.Threading.Thread thFoo = new System.Threading.Thread(new System.Threading.ThreadStart(delegate () {
+                    Delegate th = new Delegate();
+                    th.mainThread = new Delegate.testDelegate(this.refreshExportMessage);
+                    th.testFunction();
+                }));
+                thFoo.Start();
+            }
+        }
+        private void refreshExportMessage()
+        {
+            if (this.gridAlarmHist.InvokeRequired)
+            {
+                Delegate th = new Delegate();
+                th.mainThread = new Delegate.testDelegate(this.refreshExportMessage);
+                this.Invoke(th.mainThread);
+            }
+            else
+            {
+                this.uButton_Export.Enabled = false;
+                this.DisplayExportMessage();
+                this.uButton_Export.Enabled = true;
+            }
+        }
+
+    }
+}
