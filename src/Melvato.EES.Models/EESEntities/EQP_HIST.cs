@@ -1,0 +1,9 @@
+namespace Melvato.EES.Models.EESEntities
+{
+    /// <summary>
+    /// 设备状态履历
+    /// </summary>
+    public class EQP_HIST
+    {
+    }
+}
