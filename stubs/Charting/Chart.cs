@@ -13,6 +13,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         private const int HIT_RADIUS = 5;
         private readonly ToolTip toolTip = new ToolTip();
+        private string toolTipText = string.Empty;
 
         public Chart()
         {
@@ -111,9 +112,17 @@ namespace System.Windows.Forms.DataVisualization.Charting
             base.OnMouseMove(e);
             ToolTipEventArgs args = new ToolTipEventArgs(e.X, e.Y);
             this.GetToolTipText?.Invoke(this, args);
-            if (this.toolTip.GetToolTip(this) != args.Text)
+            if (args.Text != this.toolTipText)
             {
-                this.toolTip.SetToolTip(this, args.Text);
+                this.toolTipText = args.Text;
+                if (args.Text.Length == 0)
+                {
+                    this.toolTip.Hide(this);
+                }
+                else
+                {
+                    this.toolTip.Show(args.Text, this, e.X + 10, e.Y + 10);
+                }
             }
         }
     }
