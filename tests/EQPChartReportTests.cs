@@ -9,12 +9,11 @@ using Xunit;
 
 namespace Melvato.EES.UI.HG.EPT.Tests
 {
-    public class EQPChartReportTests
+    public class EQPChartReportTests : IDisposable
     {
         public EQPChartReportTests()
         {
-            Screens.Sql("DELETE FROM CUST_EQP_INFO WHERE EQP_ID LIKE 'T_%'");
-            Screens.Sql("DELETE FROM CUST_EQP_TEMP_HIST WHERE EQP_ID LIKE 'T_%'");
+            this.Dispose();
             Screens.Sql("INSERT INTO CUST_EQP_INFO VALUES ('T_EQP1', 'HomeState'), ('T_EQP1', 'HomeState'), ('T_EQP3', 'Other')");
             //查询 2026-12-01 08:00 至 12-03 08:00, 每段一天: 12-02 08:00 在两段的边界上, 12-03 08:00 在范围外
             Screens.Sql("INSERT INTO CUST_EQP_TEMP_HIST (TIME_KEY, EQP_ID, ITEM_NAME, REAL_VALUE, \"DESC\", EVENT_TIME) VALUES "
@@ -26,6 +25,12 @@ namespace Melvato.EES.UI.HG.EPT.Tests
                 + "('20261201130000001', 'T_EQP1', 'Temp（Auxiliary1)', 90, 'run', '2026-12-01 13:00:00'), "
                 + "('20261201140000001', 'T_EQP1', 'Temp（Auxiliary2)', 95, 'run', '2026-12-01 14:00:00'), "
                 + "('20261201110000001', 'T_EQP2', 'Temp(Main)', 140, 'run', '2026-12-01 11:00:00')");
+        }
+
+        public void Dispose()
+        {
+            Screens.Sql("DELETE FROM CUST_EQP_INFO WHERE EQP_ID LIKE 'T\\_%'");
+            Screens.Sql("DELETE FROM CUST_EQP_TEMP_HIST WHERE EQP_ID LIKE 'T\\_%'");
         }
 
         //EQP T_EQP1, 2026-12-01 08:00 至 endTime, CH1 勾选

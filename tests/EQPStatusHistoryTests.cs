@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -6,15 +7,20 @@ using Xunit;
 
 namespace Melvato.EES.UI.HG.EPT.Tests
 {
-    public class EQPStatusHistoryTests
+    public class EQPStatusHistoryTests : IDisposable
     {
         public EQPStatusHistoryTests()
         {
-            Screens.Sql("DELETE FROM ALARM_HIST WHERE EQP_ID LIKE 'T_%'");
+            this.Dispose();
             Screens.Sql("INSERT INTO ALARM_HIST VALUES "
                 + "('20261210091500002', 'AL02', 'T_EQP1', 'LOW', 'Temp low', 'CLEAR', '2026-12-10 09:15:00'), "
                 + "('20261210083015001', 'AL01', 'T_EQP1', 'HIGH', 'Door open', 'SET', '2026-12-10 08:30:15'), "
                 + "('20261210100000003', 'AL09', 'T_EQP2', 'LOW', 'Other EQP', 'SET', '2026-12-10 10:00:00')");
+        }
+
+        public void Dispose()
+        {
+            Screens.Sql("DELETE FROM ALARM_HIST WHERE EQP_ID LIKE 'T\\_%'");
         }
 
         [Fact]
