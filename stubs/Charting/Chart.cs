@@ -53,7 +53,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     PointF point = this.GetPointLocation(series, i);
                     if (Math.Abs(point.X - x) <= HIT_RADIUS && Math.Abs(point.Y - y) <= HIT_RADIUS)
                     {
-                        return new HitTestResult { ChartElementType = requestedElement, Series = series, PointIndex = i };
+                        return new HitTestResult { ChartElementType = ChartElementType.DataPoint, Series = series, PointIndex = i };
                     }
                 }
             }
