@@ -46,11 +46,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         public HitTestResult HitTest(int x, int y, ChartElementType requestedElement)
         {
+            int count = this.Series.Select(item => item.Points.Count).DefaultIfEmpty().Max();
             foreach (Series series in this.Series)
             {
                 for (int i = 0; i < series.Points.Count; i++)
                 {
-                    PointF point = this.GetPointLocation(series, i);
+                    PointF point = this.GetPointLocation(series, i, count);
                     if (Math.Abs(point.X - x) <= HIT_RADIUS && Math.Abs(point.Y - y) <= HIT_RADIUS)
                     {
                         return new HitTestResult { ChartElementType = ChartElementType.DataPoint, Series = series, PointIndex = i };
@@ -60,12 +61,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
             return new HitTestResult();
         }
 
-        private PointF GetPointLocation(Series series, int index)
+        //points are spaced evenly along X by their index among count places
+        private PointF GetPointLocation(Series series, int index, int count)
         {
             Rectangle plot = this.PlotArea;
             ChartArea area = this.ChartAreas.First(chartArea => chartArea.Name == series.ChartArea);
             Axis axis = series.YAxisType == AxisType.Secondary ? area.AxisY2 : area.AxisY;
-            int count = this.Series.Max(item => item.Points.Count);
             double value = (series.Points[index].YValues[0] - axis.Minimum) / (axis.Maximum - axis.Minimum);
             return new PointF(plot.Left + plot.Width * (index + 0.5f) / count, plot.Bottom - (float)(value * plot.Height));
         }
@@ -94,12 +95,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
             }
             for (int i = 0; i < labelled.Points.Count; i += labelled.Points.Count / 8 + 1)
             {
-                float x = this.GetPointLocation(labelled, i).X;
+                float x = this.GetPointLocation(labelled, i, labelled.Points.Count).X;
                 e.Graphics.DrawString(labelled.Points[i].AxisLabel, this.Font, Brushes.Black, new RectangleF(x - 40, plot.Bottom + 3, 80, 40), centered);
             }
             foreach (Series series in this.Series.Where(item => item.Points.Count > 0))
             {
-                PointF[] points = Enumerable.Range(0, series.Points.Count).Select(i => this.GetPointLocation(series, i)).ToArray();
+                PointF[] points = Enumerable.Range(0, series.Points.Count).Select(i => this.GetPointLocation(series, i, labelled.Points.Count)).ToArray();
                 using (Pen pen = new Pen(series.Color, series.BorderWidth))
                 {
                     e.Graphics.DrawLines(pen, points.Length == 1 ? new[] { points[0], points[0] + new SizeF(1, 0) } : points);
