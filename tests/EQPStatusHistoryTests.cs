@@ -77,6 +77,12 @@ namespace Melvato.EES.UI.HG.EPT.Tests
                 Screens.Click(form, "uButton_Export");
                 Assert.Equal(new[] { Screens.SaveAs, "Not Data" }, Screens.Messages);
                 Assert.False(File.Exists(Screens.SaveAs));
+
+                //查询出错: 显示 COMM0001, 导出按钮恢复
+                Screens.Messages.Clear();
+                Screens.WithoutTable("ALARM_HIST", () => Screens.Click(form, "uButton_Export"));
+                Assert.StartsWith("COMM0001", Screens.Messages.Last());
+                Assert.True(Screens.Find<Button>(form, "uButton_Export").Enabled);
             }
         }
     }

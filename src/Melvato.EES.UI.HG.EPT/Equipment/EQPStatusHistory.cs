@@ -171,7 +171,18 @@ namespace Melvato.EES.UI.HG.EPT
             else
             {
                 this.uButton_Export.Enabled = false;
-                this.DisplayExportMessage();
+                try
+                {
+                    this.DisplayExportMessage();
+                }
+                catch (EmptyReplyException exp)
+                {
+                    ExceptionMsgBox.This.ShowMessageBox(MessageType.Error, exp.MessageKey, exp.LabelKey, exp.MessageBody);
+                }
+                catch (Exception exp)
+                {
+                    ExceptionMsgBox.This.ShowMessageBox(MessageType.Error, "COMM0001", this.Text, exp);
+                }
                 this.uButton_Export.Enabled = true;
             }
         }
