@@ -263,7 +263,7 @@ namespace Melvato.EES.UI.HG.EPT
             this.uButton_Export.AccessFlag = true;
             appearance1.ImageBackground = ((System.Drawing.Image)(resources.GetObject("appearance1.ImageBackground")));
             this.uButton_Export.Appearance = appearance1;
-            this.uButton_Export.ButtonStyle = ((Infragistics.Win.UIElementButtonStyle)(9));
+            this.uButton_Export.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
             this.uButton_Export.ButtonType = Melvato.EES.Common.SpecialControls.UButton.ButtonTypes.Normal;
             this.uButton_Export.Cursor = System.Windows.Forms.Cursors.Hand;
             this.uButton_Export.CustomImage = Melvato.EES.Common.SpecialControls.UButton.ImageType.None;
@@ -313,7 +313,7 @@ namespace Melvato.EES.UI.HG.EPT
             this.uButton_HC_Query.AccessFlag = true;
             appearance2.ImageBackground = ((System.Drawing.Image)(resources.GetObject("appearance2.ImageBackground")));
             this.uButton_HC_Query.Appearance = appearance2;
-            this.uButton_HC_Query.ButtonStyle = ((Infragistics.Win.UIElementButtonStyle)(9));
+            this.uButton_HC_Query.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
             this.uButton_HC_Query.ButtonType = Melvato.EES.Common.SpecialControls.UButton.ButtonTypes.Normal;
             this.uButton_HC_Query.Cursor = System.Windows.Forms.Cursors.Hand;
             this.uButton_HC_Query.CustomImage = Melvato.EES.Common.SpecialControls.UButton.ImageType.None;
@@ -360,7 +360,7 @@ namespace Melvato.EES.UI.HG.EPT
             // 
             // uTextEditor_HC_LOTID
             // 
-            this.uTextEditor_HC_LOTID.DisplayStyle = ((Infragistics.Win.EmbeddableElementDisplayStyle)(6));
+            this.uTextEditor_HC_LOTID.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
             this.uTextEditor_HC_LOTID.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.uTextEditor_HC_LOTID.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.uTextEditor_HC_LOTID.IsMandatory = false;
