@@ -80,12 +80,12 @@ namespace Melvato.EES.UI.HG.EPT
         }
         private void uButton1_Click(object sender, EventArgs e)
         {
-            System.Threading.Thread thFoo = new System.Threading.Thread(new System.Threading.ThreadStart(delegate () {
+            System.Threading.Thread refresh = new System.Threading.Thread(new System.Threading.ThreadStart(delegate () {
                 Delegate th = new Delegate();
                 th.mainThread = new Delegate.testDelegate(this.refreshLabMessage);
                 th.testFunction();
             }));
-            thFoo.Start();
+            refresh.Start();
         }
         private void refreshLabMessage()
         {
@@ -105,23 +105,23 @@ namespace Melvato.EES.UI.HG.EPT
 
         private void DisplayExportMessage()
         {
-            List<List<Glwan.Utils.Exporter.Column>> generate = new List<List<Glwan.Utils.Exporter.Column>>();
-            List<Glwan.Utils.Exporter.Column> generateChild = new List<Glwan.Utils.Exporter.Column>();
-            Glwan.Utils.Exporter.Column generateLast = new Glwan.Utils.Exporter.Column();
-            generateLast.field = "TIME_KEY"; generateLast.title = "时间(唯一)"; generateChild.Add(generateLast);
-            generateLast = new Glwan.Utils.Exporter.Column();
-            generateLast.field = "ALARM_ID"; generateLast.title = "报警ID"; generateChild.Add(generateLast);
-            generateLast = new Glwan.Utils.Exporter.Column();
-            generateLast.field = "EQP_ID"; generateLast.title = "设备ID"; generateChild.Add(generateLast);
-            generateLast = new Glwan.Utils.Exporter.Column();
-            generateLast.field = "ALARM_LEVEL"; generateLast.title = "报警等级"; generateChild.Add(generateLast);
-            generateLast = new Glwan.Utils.Exporter.Column();
-            generateLast.field = "ALARM_TEXT"; generateLast.title = "报警内容"; generateChild.Add(generateLast);
-            generateLast = new Glwan.Utils.Exporter.Column();
-            generateLast.field = "ALARM_STATE"; generateLast.title = "报警状态"; generateChild.Add(generateLast);
-            generateLast = new Glwan.Utils.Exporter.Column();
-            generateLast.field = "EVENT_TIME"; generateLast.title = "事件时间"; generateChild.Add(generateLast);
-            generate.Add(generateChild);
+            List<List<Glwan.Utils.Exporter.Column>> multiTitle = new List<List<Glwan.Utils.Exporter.Column>>();
+            List<Glwan.Utils.Exporter.Column> columns = new List<Glwan.Utils.Exporter.Column>();
+            Glwan.Utils.Exporter.Column column = new Glwan.Utils.Exporter.Column();
+            column.field = "TIME_KEY"; column.title = "时间(唯一)"; columns.Add(column);
+            column = new Glwan.Utils.Exporter.Column();
+            column.field = "ALARM_ID"; column.title = "报警ID"; columns.Add(column);
+            column = new Glwan.Utils.Exporter.Column();
+            column.field = "EQP_ID"; column.title = "设备ID"; columns.Add(column);
+            column = new Glwan.Utils.Exporter.Column();
+            column.field = "ALARM_LEVEL"; column.title = "报警等级"; columns.Add(column);
+            column = new Glwan.Utils.Exporter.Column();
+            column.field = "ALARM_TEXT"; column.title = "报警内容"; columns.Add(column);
+            column = new Glwan.Utils.Exporter.Column();
+            column.field = "ALARM_STATE"; column.title = "报警状态"; columns.Add(column);
+            column = new Glwan.Utils.Exporter.Column();
+            column.field = "EVENT_TIME"; column.title = "事件时间"; columns.Add(column);
+            multiTitle.Add(columns);
 
             //data body content
             ALARM_HIST alarmHistDataSet = new ALARM_HIST();
@@ -134,8 +134,8 @@ namespace Melvato.EES.UI.HG.EPT
                 MessageBox.Show("Not Data");
                 return;
             }
-            bool generateVersel = new Glwan.Utils.Exporter.Exporter().Title(generate).Data(returnData).Export("xlsx").Download();
-            if (generateVersel)
+            bool downloaded = new Glwan.Utils.Exporter.Exporter().Title(multiTitle).Data(returnData).Export("xlsx").Download();
+            if (downloaded)
             {
                 MessageBox.Show("Successd");
             }
@@ -147,17 +147,17 @@ namespace Melvato.EES.UI.HG.EPT
 
         private void uButton_Export_Click(object sender, EventArgs e)
         {
-            System.Windows.Forms.SaveFileDialog openFileDialog1 = new System.Windows.Forms.SaveFileDialog();
-            openFileDialog1.Filter = "所有文件(*.xls*)|*.xls";
-            if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            System.Windows.Forms.SaveFileDialog saveFileDialog = new System.Windows.Forms.SaveFileDialog();
+            saveFileDialog.Filter = "所有文件(*.xls*)|*.xls";
+            if (saveFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                MessageBox.Show(Glwan.Utils.Exporter.Exporter.exporterPath = openFileDialog1.FileName + openFileDialog1.DefaultExt);
-                System.Threading.Thread thFoo = new System.Threading.Thread(new System.Threading.ThreadStart(delegate () {
+                MessageBox.Show(Glwan.Utils.Exporter.Exporter.exporterPath = saveFileDialog.FileName + saveFileDialog.DefaultExt);
+                System.Threading.Thread refresh = new System.Threading.Thread(new System.Threading.ThreadStart(delegate () {
                     Delegate th = new Delegate();
                     th.mainThread = new Delegate.testDelegate(this.refreshExportMessage);
                     th.testFunction();
                 }));
-                thFoo.Start();
+                refresh.Start();
             }
         }
         private void refreshExportMessage()
