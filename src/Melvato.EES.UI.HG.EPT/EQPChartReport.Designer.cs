@@ -206,7 +206,7 @@ namespace Melvato.EES.UI.HG.EPT
             this.comEQP_His.Name = "comEQP_His";
             this.comEQP_His.Size = new System.Drawing.Size(79, 20);
             this.comEQP_His.TabIndex = 5;
-            this.comEQP_His.SelectedIndexChanged += new System.EventHandler(this.comboBox1HI_SelectedIndexChanged);
+            this.comEQP_His.SelectedIndexChanged += new System.EventHandler(this.comEQP_His_SelectedIndexChanged);
             // 
             // HC_CH5
             // 
@@ -385,7 +385,7 @@ namespace Melvato.EES.UI.HG.EPT
             this.Text = "EQPChartReport";
             this.Activated += new System.EventHandler(this.EQPChartReport_Activated);
             this.Deactivate += new System.EventHandler(this.EQPChartReport_Deactivate);
-            this.Load += new System.EventHandler(this.cmbEQPID_RowSelected);
+            this.Load += new System.EventHandler(this.EQPChartReport_Load);
             ((System.ComponentModel.ISupportInitialize)(this.chart_HC)).EndInit();
             this.splitContainer3.Panel1.ResumeLayout(false);
             this.splitContainer3.Panel2.ResumeLayout(false);

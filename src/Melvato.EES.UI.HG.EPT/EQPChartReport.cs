@@ -39,12 +39,12 @@ namespace Melvato.EES.UI.HG.EPT
             InitChart_HC();//初始化HistoryCurveChart
         }
 
-        private void comboBox1HI_SelectedIndexChanged(object sender, EventArgs e)
+        private void comEQP_His_SelectedIndexChanged(object sender, EventArgs e)
         {
             EQP_ID_HI = this.comEQP_His.SelectedItem.ToString().Trim();
         }
 
-        private void cmbEQPID_RowSelected(object sender, EventArgs e)
+        private void EQPChartReport_Load(object sender, EventArgs e)
         {
             CUST_EQP_INFO custEQP = new CUST_EQP_INFO();
             custEQP.EVENT_NAME = "HomeState";

@@ -178,7 +178,7 @@ namespace Melvato.EES.UI.HG.EPT
             this.btnSearch.TabIndex = 6;
             this.btnSearch.Text = "Query";
             this.btnSearch.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
-            this.btnSearch.Click += new System.EventHandler(this.uButton1_Click);
+            this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
             // 
             // txtEQPName
             // 

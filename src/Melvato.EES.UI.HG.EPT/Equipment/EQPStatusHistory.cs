@@ -78,7 +78,7 @@ namespace Melvato.EES.UI.HG.EPT
                 ExceptionMsgBox.This.ShowMessageBox(MessageType.Error, "COMM0001", this.Text, exp);
             }
         }
-        private void uButton1_Click(object sender, EventArgs e)
+        private void btnSearch_Click(object sender, EventArgs e)
         {
             System.Threading.Thread refresh = new System.Threading.Thread(new System.Threading.ThreadStart(delegate () {
                 Delegate th = new Delegate();
