@@ -47,22 +47,15 @@ namespace Melvato.EES.UI.HG.EPT
             {
                 ALARM_HIST alarmHistDataSet = new ALARM_HIST();
                 alarmHistDataSet.EQP_ID = this.txtEQPName.Text.Trim();
-                Collection<ALARM_HIST> returnData = new Collection<ALARM_HIST>();
-                returnData = commonService.GetAlarmHistList(alarmHistDataSet, "0001");
+                Collection<ALARM_HIST> returnData = commonService.GetAlarmHistList(alarmHistDataSet, "0001");
                
                 if (returnData.Count() > 0)
                 {
-                    var alarmhistlocaltimezone = new Collection<ALARM_HIST>(returnData);
                     for (int i = 0; i < returnData.Count; i++)
                     {
-                        alarmhistlocaltimezone[i].TIME_KEY = returnData[i].TIME_KEY.Substring(8, 2) + ":" + returnData[i].TIME_KEY.Substring(10, 2) + ":" + returnData[i].TIME_KEY.Substring(12, 2);
-                            alarmhistlocaltimezone[i].ALARM_ID = returnData[i].ALARM_ID;
-                            alarmhistlocaltimezone[i].ALARM_LEVEL = returnData[i].ALARM_LEVEL;
-                            alarmhistlocaltimezone[i].ALARM_STATE = returnData[i].ALARM_STATE;
-                            alarmhistlocaltimezone[i].ALARM_TEXT = returnData[i].ALARM_TEXT;
-                            alarmhistlocaltimezone[i].EVENT_TIME = returnData[i].EVENT_TIME;
+                        returnData[i].TIME_KEY = returnData[i].TIME_KEY.Substring(8, 2) + ":" + returnData[i].TIME_KEY.Substring(10, 2) + ":" + returnData[i].TIME_KEY.Substring(12, 2);
                     }
-                    this.gridAlarmHist.DataSource = alarmhistlocaltimezone;
+                    this.gridAlarmHist.DataSource = returnData;
                 }
                 else
                 {
@@ -126,8 +119,7 @@ namespace Melvato.EES.UI.HG.EPT
             //data body content
             ALARM_HIST alarmHistDataSet = new ALARM_HIST();
             alarmHistDataSet.EQP_ID = this.txtEQPName.Text.Trim();
-            Collection<ALARM_HIST> returnData = new Collection<ALARM_HIST>();
-            returnData = commonService.GetAlarmHistList(alarmHistDataSet, "0001");
+            Collection<ALARM_HIST> returnData = commonService.GetAlarmHistList(alarmHistDataSet, "0001");
 
             if (returnData == null || returnData.Count == 0)
             {
