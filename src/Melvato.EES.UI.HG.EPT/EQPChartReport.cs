@@ -20,7 +20,7 @@ namespace Melvato.EES.UI.HG.EPT
 {
     public partial class EQPChartReport : Form
     {
-        private static double daysFactor = Convert.ToDouble(AppSettingsHelper.GetValue(("DaysFactor")));
+        private static double daysFactor = Convert.ToDouble(AppSettingsHelper.GetValue("DaysFactor"));
 
         /// <summary>
         /// 数据访问服务
@@ -48,8 +48,7 @@ namespace Melvato.EES.UI.HG.EPT
         {
             CUST_EQP_INFO custEQP = new CUST_EQP_INFO();
             custEQP.EVENT_NAME = "HomeState";
-            DataTable model = new DataTable();
-            model = commonService.GetCmbEQPIDList(custEQP, "0001");
+            DataTable model = commonService.GetCmbEQPIDList(custEQP, "0001");
             if (model == null || model.Columns.Count <= 0)
             {
                 ExceptionMsgBox.This.ShowMessageBox(MessageType.Error, "COMM0009", this.Text);
@@ -58,7 +57,7 @@ namespace Melvato.EES.UI.HG.EPT
 
             for (int i = 0; i < model.Rows.Count; i++)
             {
-                foreach (var item in model.Rows[i].ItemArray.Take(model.Rows[i].ItemArray.Count()))
+                foreach (var item in model.Rows[i].ItemArray)
                 {
                     comEQP_His.Items.Add(Convert.ToString(item));
                 }
@@ -131,7 +130,7 @@ namespace Melvato.EES.UI.HG.EPT
             {
                 Delegate testDelegate = new Delegate();
                 testDelegate.mainThread = new Delegate.testDelegate(refreshChartHC);
-                this.Invoke(testDelegate.mainThread, new object[] {});
+                this.Invoke(testDelegate.mainThread);
             }
             else
             {
@@ -216,7 +215,7 @@ namespace Melvato.EES.UI.HG.EPT
         {
             CUST_EQP_TEMP_HIST temp = new CUST_EQP_TEMP_HIST();
             Series HI_list = chart_HC.Series[line];
-            DataTable dt = new DataTable();
+            DataTable dt;
             DataTable dts = new DataTable();
             DataRow[] dr;
             try
@@ -283,7 +282,7 @@ namespace Melvato.EES.UI.HG.EPT
             {
                 int i = result.PointIndex;
                 DataPoint dp = result.Series.Points[i];
-                string xdate = dp.AxisLabel.ToString();
+                string xdate = dp.AxisLabel;
 
                 string tgp = dp.YValues[0].ToString();
                 e.Text = "日期:" + xdate.Substring(0, 6) + "\r\n"+ "时间:" + xdate.Substring(6, 10).Replace("\r\n", "") + "\r\n" + "温度值:" + tgp;
@@ -318,7 +317,7 @@ namespace Melvato.EES.UI.HG.EPT
             {
                 Delegate testDelegate = new Delegate();
                 testDelegate.mainThread = new Delegate.testDelegate(refreshexportHCData);
-                this.Invoke(testDelegate.mainThread, new object[] { });
+                this.Invoke(testDelegate.mainThread);
             }
             else
             {
@@ -457,7 +456,7 @@ namespace Melvato.EES.UI.HG.EPT
         private Collection<CUST_EQP_TEMP_HIST> ExportMethod(string iTEM_NAME)
         {
            CUST_EQP_TEMP_HIST temp = new CUST_EQP_TEMP_HIST();
-           Collection<CUST_EQP_TEMP_HIST> getTEMP_Value = new Collection<CUST_EQP_TEMP_HIST>();
+           Collection<CUST_EQP_TEMP_HIST> getTEMP_Value;
            Collection<CUST_EQP_TEMP_HIST> getTEMP_Value_main = new Collection<CUST_EQP_TEMP_HIST>();
             try
             {
