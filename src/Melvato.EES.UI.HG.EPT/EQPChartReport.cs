@@ -211,7 +211,7 @@ namespace Melvato.EES.UI.HG.EPT
             return ls;
         }
 
-        private void DrawLine(string iTEM_NAME, int line)
+        private void DrawLine(string itemName, int line)
         {
             CUST_EQP_TEMP_HIST temp = new CUST_EQP_TEMP_HIST();
             Series HI_list = chart_HC.Series[line];
@@ -237,7 +237,7 @@ namespace Melvato.EES.UI.HG.EPT
                         temp.EVENT_TIME_START = start.AddDays(daysFactor * j - daysFactor).ToString();
                         temp.EVENT_TIME_END = end.ToString();
                     }
-                    temp.ITEM_NAME = iTEM_NAME;
+                    temp.ITEM_NAME = itemName;
                     dt = commonService.GetCUST_EQP_TEMP_HISTList(temp, "0002").ToDataTable();
                     if (dt.Rows.Count != 0)
                     {
@@ -453,7 +453,7 @@ namespace Melvato.EES.UI.HG.EPT
             }
         }
 
-        private Collection<CUST_EQP_TEMP_HIST> ExportMethod(string iTEM_NAME)
+        private Collection<CUST_EQP_TEMP_HIST> ExportMethod(string itemName)
         {
            CUST_EQP_TEMP_HIST temp = new CUST_EQP_TEMP_HIST();
            Collection<CUST_EQP_TEMP_HIST> getTEMP_Value;
@@ -477,7 +477,7 @@ namespace Melvato.EES.UI.HG.EPT
                         temp.EVENT_TIME_START = start.AddDays(daysFactor * j - daysFactor).ToString();
                         temp.EVENT_TIME_END = end.ToString();
                     }
-                    temp.ITEM_NAME = iTEM_NAME;
+                    temp.ITEM_NAME = itemName;
                     getTEMP_Value =  commonService.GetCUST_EQP_TEMP_HISTList(temp, "0003");
                     if (getTEMP_Value.Count > 0)
                     {
